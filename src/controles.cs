@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class controles : MonoBehaviour
+{
+    public static bool kameja1;
+}
